@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(Senparc.Xncf.WeixinManager.Areas.Admin.WeixinManager.Areas_Admin_Pages_WeixinManager__ViewImports), @"mvc.1.0.view", @"/Areas/Admin/Pages/WeixinManager/_ViewImports.cshtml")]
 namespace Senparc.Xncf.WeixinManager.Areas.Admin.WeixinManager
 {
 using Senparc.Xncf.WeixinManager;
