@@ -22,4 +22,12 @@ public class WeixinManagerTests(WebApplicationFactory<Program> factory) : IClass
         Assert.Equal(Folder + "_ViewStart.cshtml=9cd1da125accbbb35bc0fa256ec6a188930b5fcbbda451617e987dd883e2b810 " + Imports,
             Checksums("_ViewStart.cshtml"));
     }
+
+    [Fact]
+    public async Task PageRendersInsideModuleLayout()
+    {
+        var html = await factory.CreateClient().GetStringAsync("/Admin/WeixinManager");
+
+        Assert.Matches(@"^<!DOCTYPE html>[\s\S]*<body>\s*<p>WeixinManager admin page</p>\s*</body>", html);
+    }
 }
